@@ -1,0 +1,177 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace MelsaZo.Models
+{
+    /// <summary>
+    /// 货批库存交易表
+    /// </summary>
+	public class FertilizerItemTransaction : BaseTable
+    {
+        /// <summary>
+        /// 货物提单库存Id
+        /// </summary>
+        [MaxLength(40)]
+        [Required]
+        public string FertilizerDeliveryOrderStockId { get; set; }
+
+        /// <summary>
+        /// 货物Id
+        /// </summary>
+        [MaxLength(40)]
+        [Required]
+        public string GoodsId { get; set; }
+
+        /// <summary>
+        /// stockId
+        /// </summary>
+        [MaxLength(40)]
+        [Required]
+        public string StockId { get; set; }
+        /// <summary>
+        /// 批次号
+        /// </summary>
+        [MaxLength(40)]
+        public string BatchNo { get; set; }
+
+        #region 仓库货物相关
+
+        /// <summary>
+        /// 货物名称
+        /// </summary>
+        [Display(Name = "货物名称")]
+        [MaxLength(200)]
+        public string GoodsCNName { get; set; }
+        /// <summary>
+        /// 品牌
+        /// </summary>
+        [Display(Name = "品牌")]
+        [MaxLength(20)]
+        public string Brand { get; set; }
+        /// <summary>
+        /// 规格
+        /// </summary>
+        [Display(Name = "规格")]
+        [MaxLength(50)]
+        public string Specification { get; set; }
+        /// <summary>
+        /// 提单号
+        /// </summary>
+        [MaxLength(40)]
+        public string DeliveryOrderCode { get; set; }
+        /// <summary>
+        /// 航次Id
+        /// </summary>
+        [MaxLength(40)]
+        public string VoyageId { get; set; }
+        /// <summary>
+        /// 航次编码
+        /// </summary>
+        [MaxLength(40)]
+        public string VoyageCode { get; set; }
+
+        #endregion
+
+
+
+        #region 仓库信息
+
+        /// <summary>
+        /// 仓库
+        /// </summary>
+        [MaxLength(40)]
+        [Display(Name = "仓库名称")]
+        public string StockName { get; set; }
+        /// <summary>
+        /// 区位
+        /// </summary>
+        [MaxLength(40)]
+        [Display(Name = "区名")]
+        public string RegionName { get; set; }
+        /// <summary>
+        /// 储位
+        /// </summary>
+        [MaxLength(40)]
+        [Display(Name = "储位")]
+        public string SiteName { get; set; }
+
+        #endregion
+
+        #region 货物数据
+        /// <summary>
+        /// 数量
+        /// </summary>
+        public int Qty { get; set; }
+        /// <summary>
+        /// 锁定数量
+        /// </summary>
+        public int LockQty { get; set; }
+
+        /// <summary>
+        /// 毛重
+        /// </summary>
+        public decimal GrossWeight { get; set; }
+        /// <summary>
+        /// 净重
+        /// </summary>
+        public decimal NetWeight { get; set; }
+        /// <summary>
+        /// 毛重
+        /// </summary>
+        public decimal LockGrossWeight { get; set; }
+        /// <summary>
+        /// 净重
+        /// </summary>
+        public decimal LockNetWeight { get; set; }
+
+        /// <summary>
+        /// 进出仓标识
+        /// </summary>
+        public OutInFlag OutInFlag { get; set; }
+        /// <summary>
+        /// 单位
+        /// </summary>
+        [Required]
+        public string Unit { get; set; }
+        /// <summary>
+        /// 件包比例
+        /// </summary>
+        public decimal UnitConvert { get; set; }
+        #endregion
+
+        #region 源单据
+        /// <summary>
+        /// 源单据类型
+        /// </summary>
+        [MaxLength(40)]
+        public string SourceType { get; set; }
+        /// <summary>
+        /// 源单据类型Id
+        /// </summary>
+        [MaxLength(40)]
+        public string SourceId { get; set; }
+        /// <summary>
+        /// 源单据编码
+        /// </summary>
+        [MaxLength(40)]
+        public string SourceCode { get; set; }
+        /// <summary>
+        /// 源单据行号
+        /// </summary>
+        [MaxLength(40)]
+        public string SourceRowNo { get; set; }
+
+        /// <summary>
+        /// 跟踪编号
+        /// </summary>
+        [MaxLength(40)]
+        public string ReferenceCode { get; set; }
+
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string Memo { get; set; }
+        #endregion
+
+    }
+}

@@ -1,0 +1,153 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace MelsaZo.Models
+{
+    /// <summary>
+    /// 货权交易记录表
+    /// </summary>
+    public class FertilizerOwnershipTransaction : BaseTable
+    {
+        /// <summary>
+        /// 货物提单库存Id
+        /// </summary>
+        [MaxLength(40), Required]
+        public string FertilizerDeliveryOrderStockId { get; set; }
+        /// <summary>
+        /// 货物Id
+        /// </summary>
+        [MaxLength(40)]
+        public string GoodsId { get; set; }
+        /// <summary>
+        /// 来源类型（货权所属：1-客户 外贸船2-客户 内贸船3-客户 散货4-待确认 散货5-客户 货物报关库存6-客户 提单）
+        /// </summary>
+        [MaxLength(40)]
+        public string FromType { get; set; }
+        /// <summary>
+        /// 来源Id
+        /// </summary>
+        [MaxLength(40)]
+        public string FromId { get; set; }
+        /// <summary>
+        /// 客户id
+        /// </summary>
+        [MaxLength(40), Required]
+        public string CustomerId { get; set; }
+
+        /// <summary>
+        /// 货物名称
+        /// </summary>
+        [Display(Name = "货物名称")]
+        public string GoodsCNName { get; set; }
+        /// <summary>
+        /// 品牌
+        /// </summary>
+        [Display(Name = "品牌")]
+        public string Brand { get; set; }
+        /// <summary>
+        /// 规格
+        /// </summary>
+        [Display(Name = "规格")]
+        public string Specification { get; set; }
+        /// <summary>
+        /// 提单号
+        /// </summary>
+        [MaxLength(40)]
+        public string DeliveryOrderCode { get; set; }
+        /// <summary>
+        /// 航次Id
+        /// </summary>
+        [MaxLength(40)]
+        public string VoyageId { get; set; }
+        /// <summary>
+        /// 航次编码
+        /// </summary>
+        [MaxLength(40)]
+        public string VoyageCode { get; set; }
+        /// <summary>
+        /// 客户英文名称
+        /// </summary>
+        [Display(Name = "英文名")]
+        public string CustomerENName { get; set; }
+        /// <summary>
+        /// 客户中文名称
+        /// </summary>
+        [Display(Name = "中文名")]
+        public string CustomerCNName { get; set; }
+
+        /// <summary>
+        /// 数量
+        /// </summary>
+        public int Qty { get; set; }
+        /// <summary>
+        /// 锁定数量
+        /// </summary>
+        public int LockQty { get; set; }
+        /// <summary>
+        /// 毛重
+        /// </summary>
+        public decimal GrossWeight { get; set; }
+        /// <summary>
+        /// 净重
+        /// </summary>
+        public decimal NetWeight { get; set; }
+        /// <summary>
+        /// 毛重
+        /// </summary>
+        public decimal LockGrossWeight { get; set; }
+        /// <summary>
+        /// 净重
+        /// </summary>
+        public decimal LockNetWeight { get; set; }
+
+        /// <summary>
+        /// 库位Id
+        /// </summary>
+        [MaxLength(40)]
+        public string StockId { get; set; }
+        /// <summary>
+        /// 单位
+        /// </summary>
+        [MaxLength(40)]
+        public string Unit { get; set; }
+        /// <summary>
+        /// 件包比例
+        /// </summary>
+        public decimal UnitConvert { get; set; }
+        /// <summary>
+        /// 进出仓标识
+        /// </summary>
+        public OutInFlag OutInFlag { get; set; }
+
+        /// <summary>
+        /// 源单据类型
+        /// </summary>
+        [MaxLength(40)]
+        public string SourceType { get; set; }
+        /// <summary>
+        /// 源单据Id
+        /// </summary>
+        [MaxLength(40)]
+        public string SourceId { get; set; }
+        /// <summary>
+        /// 源单据编码
+        /// </summary>
+        [MaxLength(40)]
+        public string SourceCode { get; set; }
+        /// <summary>
+        /// 源单据行号
+        /// </summary>
+        [MaxLength(40)]
+        public string SourceRowNo { get; set; }
+        /// <summary>
+        /// 跟踪编号
+        /// </summary>
+        [MaxLength(40)]
+        public string ReferenceCode { get; set; }
+
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string Memo { get; set; }
+    }
+}
