@@ -36,3 +36,108 @@ public enum RunType
     Manual,//手工获取
     Auto//自动获取(单证维护)
 }
+
+/// <summary>
+/// 单据状态
+/// </summary>
+public enum DocumentStatus
+{
+    /// <summary>起草</summary>
+    Draft = 0,
+    /// <summary>审核通过</summary>
+    Accepted = 1,
+    /// <summary>审核不通过</summary>
+    Rejected = 2,
+    /// <summary>暂存</summary>
+    Temporary,
+    /// <summary>未审核</summary>
+    UnAudit,
+    /// <summary>作业中</summary>
+    Working
+}
+
+/// <summary>
+/// 同步状态
+/// </summary>
+public enum QueueStatus
+{
+    /// <summary>新增</summary>
+    New = 0,
+    /// <summary>处理中</summary>
+    Processing = 1,
+    /// <summary>已处理</summary>
+    Processed = 2,
+    /// <summary>出错</summary>
+    Error = 3
+}
+
+/// <summary>
+/// 编辑方式
+/// </summary>
+public enum EditMethod
+{
+    /// <summary>新增</summary>
+    Add,
+    /// <summary>修改</summary>
+    Edit
+}
+
+/// <summary>
+/// 出入库标志
+/// </summary>
+public enum OutInFlag
+{
+    /// <summary>入库</summary>
+    In,
+    /// <summary>出库</summary>
+    Out
+}
+
+/// <summary>
+/// 报关类型
+/// </summary>
+public enum ClearanceType
+{
+}
+
+/// <summary>
+/// 计价方式
+/// </summary>
+public enum ValuationMethod
+{
+}
+
+/// <summary>
+/// 车辆类型
+/// </summary>
+public enum VehicleType
+{
+}
+
+/// <summary>
+/// 用户类型
+/// </summary>
+public enum UserType
+{
+}
+
+/// <summary>
+/// 期货状态类型
+/// </summary>
+public enum FuturesStatusType
+{
+}
+
+/// <summary>
+/// 期货移库类型
+/// </summary>
+public enum FuturesMoveType
+{
+}
+
+/// <summary>
+/// EDI类型
+/// </summary>
+public enum EdiType
+{
+}
