@@ -17,8 +17,8 @@ namespace MelsaZo.Models
         }
 
         /// <summary>
-        /// Delegates with an empty detail id and no expiry; the main constructor then sets the
-        /// expiry anyway.
+        /// Delegates with an empty detail id and no expiry, so the main constructor falls back to
+        /// seven days after today.
         /// </summary>
         public Attachment(string id, int position, string filePath, string fileName, string ext, string createUserId)
             : this(id, "", position, filePath, fileName, ext, null, createUserId)
@@ -26,8 +26,8 @@ namespace MelsaZo.Models
         }
 
         /// <summary>
-        /// The expireTime argument is assigned and then overwritten, so every attachment built here
-        /// expires seven days after today at midnight, whatever was passed.
+        /// Keeps the expireTime given; with none, the attachment expires seven days after today at
+        /// midnight.
         /// </summary>
         public Attachment(string id, string detailId, int position, string filePath, string fileName, string ext, DateTime? expireTime, string createUserId)
         {
@@ -39,10 +39,9 @@ namespace MelsaZo.Models
             FilePath = filePath;
             FileName = fileName;
             FileExtension = ext;
-            ExpireTime = expireTime;
+            ExpireTime = expireTime ?? DateTime.Today.AddDays(7);
             CreateUser = createUserId;
             Status = DocumentStatus.Draft;
-            ExpireTime = DateTime.Today.AddDays(7);
         }
 
 

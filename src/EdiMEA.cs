@@ -61,7 +61,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// Mirror of GetWeightAsKG. MD is multiplied by 1000 and then by KG_TO_LBS (1 MD gives
-        /// 2204.62262 lb). Any unknown unit passes through unchanged, here as pounds.
+        /// 2204.62262 lb). Any unknown unit is taken as kg, as in GetWeightAsKG.
         /// </summary>
         public decimal GetWeightAsLBS
         {
@@ -77,7 +77,7 @@ namespace MelsaZo.Models
                     case "LB":
                         return GetValue;
                     default:
-                        return GetValue;
+                        return GetValue * KG_TO_LBS;
                 }
             }
         }
