@@ -58,6 +58,15 @@ namespace MelsaZo.Models.Tests
         }
 
         [Fact]
+        public void Attachment_keeps_the_expiry_given_and_else_expires_in_seven_days()
+        {
+            var expiry = new System.DateTime(2030, 1, 2, 3, 4, 5);
+
+            Assert.Equal(expiry, new Attachment("A1", "D1", 1, "/f", "a.pdf", "pdf", expiry, "u1").ExpireTime);
+            Assert.Equal(System.DateTime.Today.AddDays(7), new Attachment("A2", 1, "/f", "a.pdf", "pdf", "u1").ExpireTime);
+        }
+
+        [Fact]
         public void Customer_name_joins_both_names()
         {
             Assert.Equal("甲 / A", new Customer { CNName = "甲", ENName = "A" }.GetName());
