@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using Dapper.Contrib;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using System.ComponentModel.DataAnnotations;
 
 
 namespace MelsaZo.Models
