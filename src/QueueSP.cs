@@ -61,7 +61,7 @@ namespace MelsaZo.Models
         /// </summary>
         public QueueSPHistory ToHistory()
         {
-            var his = new QueueSPHistory
+            return new QueueSPHistory
             {
                 CreateTime = this.CreateTime,
                 CreateUser = this.CreateUser,
@@ -77,7 +77,6 @@ namespace MelsaZo.Models
                 CompanyId = this.CompanyId,
                 ScheduleTime = this.ScheduleTime
             };
-            return his;
         }
 
     }
